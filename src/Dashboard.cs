@@ -160,7 +160,7 @@ namespace DataLogger_End
         {
             // Sensor ids from the num settings go into the query unescaped. Position in the query
             // matches position in the returned "post" array, which is read by index below.
-            string url = "http://sensors.example/temperature/getMulti.php?" +
+            string url = Properties.Settings.Default.server + "/temperature/getMulti.php?" +
                 "num1=" + Properties.Settings.Default.num1 +
                 "&num2=" + Properties.Settings.Default.num2 +
                 "&num3=" + Properties.Settings.Default.num3 +
