@@ -261,7 +261,7 @@ namespace Bunifu.UI.WinForms
             g.SmoothingMode = SmoothingMode.AntiAlias;
             int side = Math.Min(Width, Height) - Thickness - 2;
             if (side <= 0) return;
-            Rectangle arc = new Rectangle((Width - side) / 2, (Height - side) / 2, side, side);
+            Rectangle arc = new Rectangle((Width - side) / 2, Thickness / 2 + 1, side, side);
             float span = Math.Max(1, RangeEnd - RangeStart);
             float shown = Math.Max(RangeStart, Math.Min(RangeEnd, value)) - RangeStart;
             using (Pen back = new Pen(ProgressBgColor, Thickness))
