@@ -1,6 +1,7 @@
 // Stand-in for the Bunifu.UI.WinForms controls that the designer files use: only the members they set,
 // each doing the plain work its name tells. Settings that only style or animate are plain properties.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -203,10 +204,27 @@ namespace Bunifu.UI.WinForms
         public bool ShowDockingIndicators { get; set; }
         public TitleBar TitleBarOptions { get; private set; }
 
+        /// <summary>
+        /// The bounds to restore of each form a double-click has expanded to its screen's working area.
+        /// The bounds are set rather than WindowState, which Mono neither reads back nor applies without
+        /// a window manager.
+        /// </summary>
+        private static readonly Dictionary<Form, Rectangle> restoreBounds = new Dictionary<Form, Rectangle>();
+
         private void Expand(object sender, EventArgs e)
         {
             if (ParentForm == null || !TitleBarOptions.DoubleClickToExpandWindow) return;
-            ParentForm.WindowState = ParentForm.WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized;
+            Rectangle bounds;
+            if (restoreBounds.TryGetValue(ParentForm, out bounds))
+            {
+                restoreBounds.Remove(ParentForm);
+                ParentForm.Bounds = bounds;
+            }
+            else
+            {
+                restoreBounds.Add(ParentForm, ParentForm.Bounds);
+                ParentForm.Bounds = Screen.FromControl(ParentForm).WorkingArea;
+            }
         }
     }
 
