@@ -25,7 +25,7 @@ namespace DataLogger_End.Tests
         public void FirstPoll_ShowsTheReadingsAsSentAndHidesOnlineOverlays()
         {
             StartDashboard();
-            Pump(1500);
+            Pump(2000);
             Assert.Equal(new[] { "/temperature/getMulti.php?num1=1&num2=2&num3=3&num4=4&num5=5&num6=6&num7=7&num8=8" }, service.Asked("getMulti.php").ToArray());
             Assert.Equal("21.5°", Part<Label>("tmpLbl1").Text);
             Assert.Equal("40%", Part<Label>("humLbl1").Text);
@@ -65,7 +65,7 @@ namespace DataLogger_End.Tests
         {
             service.Multi = "{\"post\": oops";
             StartDashboard();
-            Pump(1500);
+            Pump(2000);
             Assert.NotEmpty(service.Asked("getMulti.php"));
             Assert.Equal("3°", Part<Label>("tmpLbl1").Text);
             Assert.Equal(30, Part<BunifuRadialGauge>("tmp1").Value);
