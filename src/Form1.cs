@@ -318,6 +318,10 @@ namespace DataLogger_End
             HeaderTransition.ShowSync(panelHeader);
             btnClose2.Visible = false;
             btnHeaderShower.Visible = false;
+            if (btnAbout.selected == true)
+            {
+                MoveSidePanel(btnAbout);
+            }
 
         }
 

@@ -127,16 +127,20 @@ namespace DataLogger_End.Tests
         public void HeaderButtons_HideAndShowTheHeaderWithItsOverlayButtonsOnTop()
         {
             Start();
+            Click(Get<Control>("btnAbout"));
             Click(Get<Control>("btnHeaderHider"));
             Assert.False(Get<Panel>("panelHeader").Visible);
+            Assert.Equal(Get<Control>("btnAbout").Top, Get<Panel>("SidePanel").Top);
             Click(Get<Control>("btnLog"));
             foreach (string overlay in new[] { "btnClose2", "btnHeaderShower" })
             {
                 Assert.True(Get<Control>(overlay).Visible);
                 Assert.True(form.Controls.GetChildIndex(Get<Control>(overlay)) < form.Controls.GetChildIndex(Get<Control>("PanelChart")));
             }
+            Click(Get<Control>("btnAbout"));
             Click(Get<Control>("btnHeaderShower"));
             Assert.True(Get<Panel>("panelHeader").Visible);
+            Assert.Equal(Get<Control>("btnAbout").Top, Get<Panel>("SidePanel").Top);
             Assert.False(Get<Control>("btnClose2").Visible);
             Assert.False(Get<Control>("btnHeaderShower").Visible);
         }
