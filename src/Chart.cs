@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Bunifu.Json.Linq;
 
@@ -15,6 +17,7 @@ namespace DataLogger_End
         private List<string> times = new List<string>();
         private List<double> temperatures = new List<double>();
         private List<double> humidities = new List<double>();
+        private int refreshes;
 
         public Chart()
         {
@@ -24,10 +27,12 @@ namespace DataLogger_End
         /// <summary>
         /// Shows the last count readings of the sensor in slot channel (1 to 8), named by the temp
         /// setting and asked for by the num setting. Any other slot, an empty id or a failed request
-        /// leaves the chart empty, as json() in the dashboard swallows its errors.
+        /// leaves the chart empty. The service is waited for on a worker thread, and an answer that
+        /// a later refresh overtook is dropped.
         /// </summary>
-        public void refresh(int channel, int count)
+        public async void refresh(int channel, int count)
         {
+            int asked = ++refreshes;
             times.Clear();
             temperatures.Clear();
             humidities.Clear();
@@ -40,19 +45,21 @@ namespace DataLogger_End
                 {
                     string url = Properties.Settings.Default.server + "/temperature/getLog.php?num=" + num + "&count=" + count;
                     HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
-                    using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                    using (HttpWebResponse response = (HttpWebResponse)await Task.Run(() => request.GetResponse()))
                     {
                         using (StreamReader streamReader = new StreamReader(response.GetResponseStream()))
                         {
-                            JArray jsonArray = (JArray)JObject.Parse(streamReader.ReadToEnd())["post"];
+                            string result = await Task.Run(() => streamReader.ReadToEnd());
+                            if (asked != refreshes) return;
+                            JArray jsonArray = (JArray)JObject.Parse(result)["post"];
                             List<string> newTimes = new List<string>();
                             List<double> newTemperatures = new List<double>();
                             List<double> newHumidities = new List<double>();
                             for (int i = 0; i < jsonArray.Count; i++)
                             {
                                 newTimes.Add(jsonArray[i]["time"].ToString());
-                                newTemperatures.Add(double.Parse(jsonArray[i]["temperature"].ToString()));
-                                newHumidities.Add(double.Parse(jsonArray[i]["humidity"].ToString()));
+                                newTemperatures.Add(double.Parse(jsonArray[i]["temperature"].ToString(), CultureInfo.InvariantCulture));
+                                newHumidities.Add(double.Parse(jsonArray[i]["humidity"].ToString(), CultureInfo.InvariantCulture));
                             }
                             times = newTimes;
                             temperatures = newTemperatures;

@@ -1,7 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Net;
 using System.IO;
@@ -146,8 +148,8 @@ namespace DataLogger_End
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // Runs every 10 seconds on the UI thread. GetResponse blocks, so a slow service
-            // freezes the dashboard for the length of the request.
+            // Runs every 10 seconds on the UI thread. json() waits for the service on a worker
+            // thread, so a slow service does not freeze the dashboard.
             json();
         }
 
@@ -156,7 +158,7 @@ namespace DataLogger_End
             return "";
         }
 
-        public void json()
+        public async void json()
         {
             // Sensor ids from the num settings go into the query unescaped. Position in the query
             // matches position in the returned "post" array, which is read by index below.
@@ -169,46 +171,47 @@ namespace DataLogger_End
                 "&num6=" + Properties.Settings.Default.num6 +
                 "&num7=" + Properties.Settings.Default.num7 +
                 "&num8=" + Properties.Settings.Default.num8;
-            // No timeout is set here, so the request uses the default HttpWebRequest timeout.
+            // No timeout is set here, so the request uses the default HttpWebRequest timeout. It
+            // and the reading of the answer run on a worker thread; the rest runs on the UI thread.
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
             JArray jsonArray = new JArray();
 
             try
             {
-                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (HttpWebResponse response = (HttpWebResponse)await Task.Run(() => request.GetResponse()))
                 {
                     using (StreamReader streamReader = new StreamReader(response.GetResponseStream()))
                     {
-                        string result = streamReader.ReadToEnd();
+                        string result = await Task.Run(() => streamReader.ReadToEnd());
                         JObject jobj = JObject.Parse(result);
                         // The response must be an object whose "post" member is an array. Any
-                        // other shape throws here and is swallowed below.
+                        // other shape throws here and is caught below.
                         jsonArray = (JArray)jobj["post"];
 
                         //*************
                         // Gauges Value
                         //*************
 
-                        if (Properties.Settings.Default.num1 != "") tmp1.Value = (int)double.Parse(jsonArray[0]["temperature"].ToString());
+                        if (Properties.Settings.Default.num1 != "") tmp1.Value = (int)double.Parse(jsonArray[0]["temperature"].ToString(), CultureInfo.InvariantCulture);
                         // The num settings gate the readings, while the temp settings gate
                         // visibility. A sensor with an id but no name still gets updated behind
                         // its hidden card.
-                        if (Properties.Settings.Default.num2 != "") tmp2.Value = (int)double.Parse(jsonArray[1]["temperature"].ToString());
-                        if (Properties.Settings.Default.num3 != "") tmp3.Value = (int)double.Parse(jsonArray[2]["temperature"].ToString());
-                        if (Properties.Settings.Default.num4 != "") tmp4.Value = (int)double.Parse(jsonArray[3]["temperature"].ToString());
-                        if (Properties.Settings.Default.num5 != "") tmp5.Value = (int)double.Parse(jsonArray[4]["temperature"].ToString());
-                        if (Properties.Settings.Default.num6 != "") tmp6.Value = (int)double.Parse(jsonArray[5]["temperature"].ToString());
-                        if (Properties.Settings.Default.num7 != "") tmp7.Value = (int)double.Parse(jsonArray[6]["temperature"].ToString());
-                        if (Properties.Settings.Default.num8 != "") tmp8.Value = (int)double.Parse(jsonArray[7]["temperature"].ToString());
+                        if (Properties.Settings.Default.num2 != "") tmp2.Value = (int)double.Parse(jsonArray[1]["temperature"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num3 != "") tmp3.Value = (int)double.Parse(jsonArray[2]["temperature"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num4 != "") tmp4.Value = (int)double.Parse(jsonArray[3]["temperature"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num5 != "") tmp5.Value = (int)double.Parse(jsonArray[4]["temperature"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num6 != "") tmp6.Value = (int)double.Parse(jsonArray[5]["temperature"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num7 != "") tmp7.Value = (int)double.Parse(jsonArray[6]["temperature"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num8 != "") tmp8.Value = (int)double.Parse(jsonArray[7]["temperature"].ToString(), CultureInfo.InvariantCulture);
 
-                        if (Properties.Settings.Default.num1 != "") hum1.Value = (int)double.Parse(jsonArray[0]["humidity"].ToString());
-                        if (Properties.Settings.Default.num2 != "") hum2.Value = (int)double.Parse(jsonArray[1]["humidity"].ToString());
-                        if (Properties.Settings.Default.num3 != "") hum3.Value = (int)double.Parse(jsonArray[2]["humidity"].ToString());
-                        if (Properties.Settings.Default.num4 != "") hum4.Value = (int)double.Parse(jsonArray[3]["humidity"].ToString());
-                        if (Properties.Settings.Default.num5 != "") hum5.Value = (int)double.Parse(jsonArray[4]["humidity"].ToString());
-                        if (Properties.Settings.Default.num6 != "") hum6.Value = (int)double.Parse(jsonArray[5]["humidity"].ToString());
-                        if (Properties.Settings.Default.num7 != "") hum7.Value = (int)double.Parse(jsonArray[6]["humidity"].ToString());
-                        if (Properties.Settings.Default.num8 != "") hum8.Value = (int)double.Parse(jsonArray[7]["humidity"].ToString());
+                        if (Properties.Settings.Default.num1 != "") hum1.Value = (int)double.Parse(jsonArray[0]["humidity"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num2 != "") hum2.Value = (int)double.Parse(jsonArray[1]["humidity"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num3 != "") hum3.Value = (int)double.Parse(jsonArray[2]["humidity"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num4 != "") hum4.Value = (int)double.Parse(jsonArray[3]["humidity"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num5 != "") hum5.Value = (int)double.Parse(jsonArray[4]["humidity"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num6 != "") hum6.Value = (int)double.Parse(jsonArray[5]["humidity"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num7 != "") hum7.Value = (int)double.Parse(jsonArray[6]["humidity"].ToString(), CultureInfo.InvariantCulture);
+                        if (Properties.Settings.Default.num8 != "") hum8.Value = (int)double.Parse(jsonArray[7]["humidity"].ToString(), CultureInfo.InvariantCulture);
 
 
                         // Labels show the service's text as sent, so their precision is whatever
@@ -314,7 +317,19 @@ namespace DataLogger_End
                 }
                
             }
-            catch { }
+            catch
+            {
+                // A failed request or an answer of another shape leaves the readings stale, so
+                // every named card is covered as offline until a good answer comes.
+                if (Properties.Settings.Default.temp1 != "") bokeh1.Visible = true;
+                if (Properties.Settings.Default.temp2 != "") bokeh2.Visible = true;
+                if (Properties.Settings.Default.temp3 != "") bokeh3.Visible = true;
+                if (Properties.Settings.Default.temp4 != "") bokeh4.Visible = true;
+                if (Properties.Settings.Default.temp5 != "") bokeh5.Visible = true;
+                if (Properties.Settings.Default.temp6 != "") bokeh6.Visible = true;
+                if (Properties.Settings.Default.temp7 != "") bokeh7.Visible = true;
+                if (Properties.Settings.Default.temp8 != "") bokeh8.Visible = true;
+            }
 
         }
         private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)

@@ -268,17 +268,14 @@ namespace DataLogger_End
         }
         private void btnDashboard_MouseMove(object sender, MouseEventArgs e)
         {
-            MessageBox.Show("ok");
             btnDashboard.Activecolor = Color.FromArgb(0, 102, 204);
         }
         private void btnDashboard_MouseHover(object sender, EventArgs e)
         {
-            System.Windows.Forms.MessageBox.Show("ok2");
         }
 
         private void btnDashboard_MouseEnter(object sender, EventArgs e)
         {
-            System.Windows.Forms.MessageBox.Show("ok3");
         }
 
 

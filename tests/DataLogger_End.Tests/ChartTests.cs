@@ -30,6 +30,7 @@ namespace DataLogger_End.Tests
         {
             StartChart();
             chart.refresh(7, 6);
+            Pump(500);
             Assert.Contains("/temperature/getLog.php?num=7&count=6", service.Requests);
             Assert.Equal(Settings.Default.temp7, Get<BunifuLabel>(chart, "txtTitle").Text);
             Assert.Equal(new List<string> { "10:00", "10:10", "10:20" }, Get<List<string>>(chart, "times"));
@@ -52,6 +53,7 @@ namespace DataLogger_End.Tests
             {
                 chart.refresh(1, 6);
                 chart.refresh(channel, 6);
+                Pump(500);
                 Assert.Empty(Get<List<string>>(chart, "times"));
                 Assert.Equal("", Get<BunifuLabel>(chart, "txtTitle").Text);
             }

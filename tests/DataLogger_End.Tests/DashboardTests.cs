@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.Windows.Forms;
 using Bunifu.Framework.UI;
 using Bunifu.UI.WinForms;
@@ -21,6 +23,12 @@ namespace DataLogger_End.Tests
             dashboard = Get<Dashboard>("dashboard1");
         }
 
+        private void Poll()
+        {
+            dashboard.json();
+            Pump(500);
+        }
+
         [Fact]
         public void FirstPoll_ShowsTheReadingsAsSentAndHidesOnlineOverlays()
         {
@@ -40,10 +48,10 @@ namespace DataLogger_End.Tests
         public void OfflineFlag_ShowsTheOverlayAgain()
         {
             StartDashboard();
-            dashboard.json();
+            Poll();
             Assert.False(Part<PictureBox>("bokeh1").Visible);
             service.Multi = service.Multi.Replace("\"bool\":true", "\"bool\":false");
-            dashboard.json();
+            Poll();
             Assert.True(Part<PictureBox>("bokeh1").Visible);
         }
 
@@ -53,7 +61,7 @@ namespace DataLogger_End.Tests
             Settings.Default["temp3"] = "";
             StartDashboard();
             service.Multi = service.Multi.Replace("\"bool\":true", "\"bool\":false");
-            dashboard.json();
+            Poll();
             Assert.False(Part<BunifuCards>("tmpBox3").Visible);
             Assert.False(Part<PictureBox>("bokeh3").Visible);
             Assert.True(Part<BunifuCards>("tmpBox4").Visible);
@@ -61,15 +69,40 @@ namespace DataLogger_End.Tests
         }
 
         [Fact]
-        public void MalformedAnswer_ChangesNothingAndThrowsNothing()
+        public void MalformedAnswer_ChangesNothingAndThrowsNothing_AFailureCoversTheNamedCards()
         {
+            string good = service.Multi;
             service.Multi = "{\"post\": oops";
+            Settings.Default["temp3"] = "";
             StartDashboard();
             Pump(2000);
             Assert.NotEmpty(service.Asked("getMulti.php"));
             Assert.Equal("3°", Part<Label>("tmpLbl1").Text);
             Assert.Equal(30, Part<BunifuRadialGauge>("tmp1").Value);
             Assert.True(Part<PictureBox>("bokeh1").Visible);
+            service.Multi = good;
+            Poll();
+            Assert.False(Part<PictureBox>("bokeh1").Visible);
+            service.Multi = Service.Post(Service.Reading("9", "50", true));
+            Poll();
+            Assert.Equal(9, Part<BunifuRadialGauge>("tmp1").Value);
+            Assert.True(Part<PictureBox>("bokeh1").Visible);
+            Assert.False(Part<PictureBox>("bokeh3").Visible);
+        }
+
+        [Fact]
+        public void SlowService_HoldsUpNeitherTheStartNorTheDashboard()
+        {
+            service.Delay = 3000;
+            Stopwatch watch = Stopwatch.StartNew();
+            StartDashboard();
+            Assert.True(watch.ElapsedMilliseconds < 3000);
+            watch.Restart();
+            dashboard.json();
+            Assert.True(watch.ElapsedMilliseconds < 3000);
+            Pump(6500);
+            Assert.Equal("21.5°", Part<Label>("tmpLbl1").Text);
+            Assert.Equal(3, Get<List<string>>(Get<Chart>("chart1"), "times").Count);
         }
     }
 }

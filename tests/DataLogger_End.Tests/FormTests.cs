@@ -49,6 +49,7 @@ namespace DataLogger_End.Tests
         {
             Start();
             Click(Get<BunifuFlatButton>(Get<Dashboard>("dashboard1"), "btn3"));
+            Pump(500);
             AssertTab("PanelChart", "btnLog");
             Assert.True(Get<Panel>("panel1").Visible);
             Assert.Equal(new List<int> { 3 }, Highlighted());
@@ -61,12 +62,14 @@ namespace DataLogger_End.Tests
         {
             Settings.Default.chartShow = 2;
             Start();
+            Pump(500);
             Assert.Contains("/temperature/getLog.php?num=2&count=6", service.Requests);
             Click(Get<Control>("btnLog"));
             Assert.Equal(new List<int> { 2 }, Highlighted());
             Click(Get<BunifuCards>("tmpBox5"));
             Assert.Equal(new List<int> { 5 }, Highlighted());
             AssertTab("PanelChart", "btnLog");
+            Pump(500);
             Assert.Contains("/temperature/getLog.php?num=5&count=6", service.Requests);
             Settings.Default.Reload();
             Assert.Equal(5, Settings.Default.chartShow);

@@ -14,12 +14,13 @@ using Xunit;
 
 namespace DataLogger_End.Tests
 {
-    /// <summary>Plays the sensor service on 127.0.0.1; a null answer is a 500.</summary>
+    /// <summary>Plays the sensor service on 127.0.0.1; a null answer is a 500, sent after Delay ms.</summary>
     public sealed class Service : IDisposable
     {
         private readonly HttpListener listener = new HttpListener();
         public readonly List<string> Requests = new List<string>();
         public readonly string Url;
+        public int Delay;
         public string Multi = Post(Reading("21.5", "40", true), Reading("18", "55", false), Reading("3", "60", true), Reading("4", "61", true),
             Reading("5", "62", true), Reading("6", "63", true), Reading("7", "64", true), Reading("8", "65", true));
         public string Log = Post("{\"time\":\"10:00\",\"temperature\":\"20.5\",\"humidity\":\"41\"}",
@@ -62,6 +63,7 @@ namespace DataLogger_End.Tests
                 lock (Requests) Requests.Add(path);
                 string body = path.StartsWith("/temperature/getMulti.php?") ? Multi : path.StartsWith("/temperature/getLog.php?") ? Log : null;
                 byte[] bytes = Encoding.UTF8.GetBytes(body ?? "");
+                Thread.Sleep(Delay);
                 context.Response.StatusCode = body == null ? 500 : 200;
                 context.Response.ContentLength64 = bytes.Length;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
