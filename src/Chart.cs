@@ -6,7 +6,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Bunifu.Json.Linq;
 
@@ -27,8 +26,8 @@ namespace DataLogger_End
         /// <summary>
         /// Shows the last count readings of the sensor in slot channel (1 to 8), named by the temp
         /// setting and asked for by the num setting. Any other slot, an empty id or a failed request
-        /// leaves the chart empty. The service is waited for on a worker thread, and an answer that
-        /// a later refresh overtook is dropped.
+        /// leaves the chart empty. The request is awaited, so the UI thread stays free, and an
+        /// answer that a later refresh overtook is dropped.
         /// </summary>
         public async void refresh(int channel, int count)
         {
@@ -45,11 +44,11 @@ namespace DataLogger_End
                 {
                     string url = Properties.Settings.Default.server + "/temperature/getLog.php?num=" + num + "&count=" + count;
                     HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
-                    using (HttpWebResponse response = (HttpWebResponse)await Task.Run(() => request.GetResponse()))
+                    using (HttpWebResponse response = (HttpWebResponse)await request.GetResponseAsync())
                     {
                         using (StreamReader streamReader = new StreamReader(response.GetResponseStream()))
                         {
-                            string result = await Task.Run(() => streamReader.ReadToEnd());
+                            string result = await streamReader.ReadToEndAsync();
                             if (asked != refreshes) return;
                             JArray jsonArray = (JArray)JObject.Parse(result)["post"];
                             List<string> newTimes = new List<string>();

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Net;
 using System.IO;
@@ -148,8 +147,8 @@ namespace DataLogger_End
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // Runs every 10 seconds on the UI thread. json() waits for the service on a worker
-            // thread, so a slow service does not freeze the dashboard.
+            // Runs every 10 seconds on the UI thread. json() awaits the service, so a slow service
+            // does not freeze the dashboard.
             json();
         }
 
@@ -171,18 +170,18 @@ namespace DataLogger_End
                 "&num6=" + Properties.Settings.Default.num6 +
                 "&num7=" + Properties.Settings.Default.num7 +
                 "&num8=" + Properties.Settings.Default.num8;
-            // No timeout is set here, so the request uses the default HttpWebRequest timeout. It
-            // and the reading of the answer run on a worker thread; the rest runs on the UI thread.
+            // The request and the reading of the answer are awaited, so the UI thread stays free
+            // meanwhile; the rest runs on the UI thread.
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
             JArray jsonArray = new JArray();
 
             try
             {
-                using (HttpWebResponse response = (HttpWebResponse)await Task.Run(() => request.GetResponse()))
+                using (HttpWebResponse response = (HttpWebResponse)await request.GetResponseAsync())
                 {
                     using (StreamReader streamReader = new StreamReader(response.GetResponseStream()))
                     {
-                        string result = await Task.Run(() => streamReader.ReadToEnd());
+                        string result = await streamReader.ReadToEndAsync();
                         JObject jobj = JObject.Parse(result);
                         // The response must be an object whose "post" member is an array. Any
                         // other shape throws here and is caught below.

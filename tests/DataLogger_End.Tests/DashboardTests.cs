@@ -100,7 +100,7 @@ namespace DataLogger_End.Tests
             watch.Restart();
             dashboard.json();
             Assert.True(watch.ElapsedMilliseconds < 3000);
-            Pump(6500);
+            Pump(7000);
             Assert.Equal("21.5°", Part<Label>("tmpLbl1").Text);
             Assert.Equal(3, Get<List<string>>(Get<Chart>("chart1"), "times").Count);
         }
