@@ -7,7 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
-using Bunifu.Json.Linq;
+using Newtonsoft.Json.Linq;
 
 namespace DataLogger_End
 {

@@ -6,7 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Net;
 using System.IO;
-using Bunifu.Json.Linq;
+using Newtonsoft.Json.Linq;
 
 namespace DataLogger_End
 {
